@@ -326,6 +326,7 @@ namespace i8017HW_Calibrate_AI
                 }
                 else if (gain == 4)//---------------mA----------------
                 {
+                    Channel_cmb_SelectedIndexChanged(sender, e);
                     //--------PAGE STEP4,5 -- mA --------------
                     STEP_4_0_lab.Text = "Step 4 : Connect a stable &POSITIVE source to the";
                     STEP_4_1_lab.Text = "            channel to be calibrated and current meter";
@@ -349,9 +350,18 @@ namespace i8017HW_Calibrate_AI
         //(step3)選擇各channel mA的 origianl gain,offset---------------------------------------
         private void Channel_cmb_SelectedIndexChanged(object sender, System.EventArgs e)
         {
+            UInt16 gain_val = 0;
+            Int16 offset_val = 0;
+
             if (Channel_cmb.SelectedIndex != -1)
             {
                 ch = (Int16)Channel_cmb.SelectedIndex;
+                if (gain == 4)
+                {
+                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    O_G_txt.Text = gain_val.ToString();
+                    O_O_txt.Text = offset_val.ToString();
+                }
             }
         }        
         // step3 ------------------------------------
@@ -386,6 +396,11 @@ namespace i8017HW_Calibrate_AI
                     pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     U_G_C_Val[ch].Text = gain_val.ToString();
                     U_O_C_Val[ch].Text = offset_val.ToString();
+                    if (gain == 4 && ch == this.ch)
+                    {
+                        O_G_txt.Text = gain_val.ToString();
+                        O_O_txt.Text = offset_val.ToString();
+                    }
                     CAL.LoadDefault_mA_Setting(MAIN_Form.slot, ch, ref gain_val, ref offset_val);
                     D_G_C_Val[ch].Text = gain_val.ToString();
                     D_O_C_Val[ch].Text = offset_val.ToString();
@@ -491,8 +506,10 @@ namespace i8017HW_Calibrate_AI
             float valf32;//定義數字格式
             Int16 RawData;
             Int32 calDx;
+            // The voltage ranges are tested on channel 0, the mA range on the selected channel.
+            Int16 test_ch = (gain == 4) ? ch : (Int16)0;
  
-            RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
+            RawData = CAL.ReadADRaw(MAIN_Form.slot, test_ch, gain, 0);
            
             // RawData times New_Gain_val always fits Int32, because 32767 * 65535 = 2,147,385,345,
             // just under Int32.MaxValue. The shift right by 15 then divides by 32768 and floors,
@@ -513,7 +530,7 @@ namespace i8017HW_Calibrate_AI
             // valf32 is reused as the ref target, so N_txt must be written before this call. This
             // reading fills the ORI box, and the NEW box comes from the locally computed values,
             // which are not yet saved.
-            pac8017HWNet.AnalogModuleDriver.ReadAI((Int32)MAIN_Form.slot, 0, gain, ref valf32);
+            pac8017HWNet.AnalogModuleDriver.ReadAI((Int32)MAIN_Form.slot, test_ch, gain, ref valf32);
             O_txt.Text = valf32.ToString();
         }
 	    //STEP9-save-----------------------------
