@@ -416,12 +416,10 @@ namespace i8017HW_Calibrate_AI
         {
             Int16 RawData;
 
-            if (x0_txt.Text != "")
+            if (float.TryParse(x0_txt.Text, out x0))//輸入值(電壓錶)
             {
                 if (gain != 4)// V
                 {
-                    // float.Parse throws on text that is not a number in the current culture.
-                    x0 = float.Parse(x0_txt.Text);//輸入值(電壓錶)
                     // The voltage ranges are always read on channel 0, and only the mA path uses
                     // the selected channel.
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);//計算range對應值
@@ -433,7 +431,6 @@ namespace i8017HW_Calibrate_AI
                 }
                 else if (gain == 4)// mA
                 {
-                    x0 = float.Parse(x0_txt.Text);
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, ch,gain, 0); //計算range對應值
                     y0 = (float)(((float)RawData / 32767f) * range_val[gain]);
                     y0_txt.Text = y0.ToString();
@@ -449,11 +446,10 @@ namespace i8017HW_Calibrate_AI
         {
             Int16 RawData;
 
-            if (x1_txt.Text != "")
+            if (float.TryParse(x1_txt.Text, out x1))
             {
                 if (gain != 4)// V
                 {
-                    x1 = float.Parse(x1_txt.Text);
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);//計算range對應值
                     y1 = (float)(((float)RawData / 32767f) * range_val[gain]);
                     y1_txt.Text = y1.ToString();
@@ -464,10 +460,11 @@ namespace i8017HW_Calibrate_AI
                     // two readings must differ, or the divisor is zero. Example on ±10 V: x0 =
                     // 9.5, y0 = 9.45, x1 = -9.5, y1 = -9.40 gives 19.0 / 18.85 ≈ 1.00796.
                     gval_f32 = (x1 - x0) / (y1 - y0);
-                    // The offset is the intercept. The +0.5 before the (Int16) cast rounds
-                    // non-negative values to nearest, since the cast truncates toward zero.
-                    // Example: -9.5 + 1.00796 * 9.40 + 0.5 ≈ 0.475, stored as 0.
-                    oval_f32 = x1 - gval_f32 * y1 + (float)0.5;
+                    // The offset is the intercept, turned into counts (32767 is the range's full
+                    // scale) as Test_btn_Click adds it to counts. The +0.5 before the (Int16) cast
+                    // rounds non-negative values to nearest, since the cast truncates toward zero.
+                    // Example: (-9.5 + 1.00796 * 9.40) / 10 * 32767 + 0.5 ≈ -82.07, stored as -82.
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767 + (float)0.5;
 
                     // Gain is stored scaled by 32768 (32768 means 1.0), matching the >> 15 in
                     // Test_btn_Click. Example: 1.00796 * 32768 ≈ 33028.9, truncated to 33028. Only
@@ -480,13 +477,12 @@ namespace i8017HW_Calibrate_AI
                 }
                 else if (gain == 4)// mA
                 {
-                    x1 = float.Parse(x1_txt.Text);
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, ch, gain, 0); //計算range對應值
                     y1 = (float)(((float)RawData / 32767f) * range_val[gain]);
                     y1_txt.Text = y1.ToString();
 
                     gval_f32 = (x1 - x0) / (y1 - y0);
-                    oval_f32 = x1 - gval_f32 * y1 + (float)0.5;
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767 + (float)0.5;
 
                     New_Gain_val = (UInt16)(gval_f32 * 32768);
                     New_Offset_val = (Int16)oval_f32;
@@ -572,6 +568,8 @@ namespace i8017HW_Calibrate_AI
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
                     }
+                    else
+                        System.Windows.Forms.MessageBox.Show("Save failed!!");
                  }        
             }
         }

@@ -146,11 +146,9 @@ namespace i8017HW_Calibrate_AI
         private void Read_P_btn_Click(object sender, EventArgs e)
         {
             Int16 Temp_ADVal;
-            if (x0_txt.Text != "")
+            // Empty text, or text that is not a number under the current culture, is rejected.
+            if (float.TryParse(x0_txt.Text, out x0))
             {
-                // Only empty text is rejected. Text that is not a number under the current culture
-                // makes float.Parse throw.
-                x0 = float.Parse(x0_txt.Text);
                 Temp_ADVal = CAL.ReadADRaw(MAIN_Form.slot, ch, 4, 0);
                 // Raw counts map linearly onto ±20 mA. For example, raw 16384 gives about 10.0 mA.
                 y0 = (float)Temp_ADVal / 32767f * 20f;
@@ -164,9 +162,8 @@ namespace i8017HW_Calibrate_AI
         {
             Int16 Temp_ADVal;
 
-            if (x1_txt.Text != "")
+            if (float.TryParse(x1_txt.Text, out x1))
             {
-                x1 = float.Parse(x1_txt.Text);
                 Temp_ADVal = CAL.ReadADRaw(MAIN_Form.slot, ch, 4, 0);
                 y1 = (float)Temp_ADVal / 32767f * 20f;
                 y1_txt.Text = y1.ToString();
@@ -175,9 +172,10 @@ namespace i8017HW_Calibrate_AI
                 // having set x0 and y0 first; otherwise both fields are still 0. Equal readings
                 // (y1 == y0) make the divisor zero.
                 gval_f32 = ((x1 - x0) / (y1 - y0));
-                // The offset is in mA. The added 0.5 makes the truncating Int16 cast round
-                // non-negative values to the nearest integer.
-                oval_f32 = (x1 - gval_f32 * y1) + 0.5F;
+                // The intercept is in mA; it is stored in counts (32767 is 20 mA), as Test adds it
+                // to counts. The added 0.5 makes the truncating Int16 cast round non-negative
+                // values to the nearest integer.
+                oval_f32 = (x1 - gval_f32 * y1) / 20f * 32767f + 0.5F;
                 // Gain is stored with 32768 meaning 1.0. For example, a slope of 1.02 becomes
                 // 33423.
                 New_Gain_val = (UInt16)(gval_f32 * 32768);
@@ -220,6 +218,8 @@ namespace i8017HW_Calibrate_AI
                     O_G_txt.Text = GainVal.ToString();
                     O_O_txt.Text = OffsetVal.ToString();
                 }
+                else
+                    MessageBox.Show("Save failed!!");
             }
             
             Temp_Val += New_Offset_val;            
@@ -255,6 +255,8 @@ namespace i8017HW_Calibrate_AI
                     O_G_txt.Text = GainVal.ToString();
                     O_O_txt.Text = OffsetVal.ToString();
                 }
+                else
+                    MessageBox.Show("Save failed!!");
             }
         }    
     }

@@ -26,7 +26,7 @@ namespace i8017HW_Calibrate_AI
             Int16 i = 0;
 
 
-            Lib_Ver_txt.Text = AnalogModuleDriver.LibVersion().ToString();
+            Lib_Ver_txt.Text = AnalogModuleDriver.LibVersion().ToString("X");
             Lib_Date_txt.Text = AnalogModuleDriver.LibDate();
 
             Slot_Index_cob.Items.Clear();

@@ -130,9 +130,8 @@ namespace i8017HW_Calibrate_AI
         {
             Int16 ADRaw_val = 0;
 
-            if (x0_txt.Text != "")
+            if (Single.TryParse(x0_txt.Text, out x0))
             {
-                x0 = Single.Parse(x0_txt.Text);
                 ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
                 // Converts raw counts to volts. For example, raw 16384 on the ±5 V range gives
                 // about 2.5 V.
@@ -149,9 +148,8 @@ namespace i8017HW_Calibrate_AI
         {
             Int16 ADRaw_val = 0;
 
-            if (x1_txt.Text != "")
+            if (Single.TryParse(x1_txt.Text, out x1))
             {
-                x1 = Single.Parse(x1_txt.Text);
                 ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
                 y1 = (float)((float)ADRaw_val / 32767) * range_val[gain];
                 y1_txt.Text = y1.ToString();
@@ -160,9 +158,10 @@ namespace i8017HW_Calibrate_AI
                 // y1 must differ from y0. Example: meter 9.5 and -9.5 V against readings 9.4 and
                 // -9.6 V gives a gain of 1.0.
                 gval_f32 = (x1 - x0) / (y1 - y0);
-                // The 0.5 makes the truncating cast below round positive values to the nearest
-                // integer.
-                oval_f32 = x1 - (gval_f32 * y1) + 0.5f;
+                // The intercept is in volts; it is stored in counts (32767 is the range's full
+                // scale), as Test_btn_Click adds it to counts. The 0.5 makes the truncating cast
+                // below round positive values to the nearest integer.
+                oval_f32 = (x1 - (gval_f32 * y1)) / range_val[gain] * 32767 + 0.5f;
 
                 // Gain is stored with 32768 standing for 1.0, so a gain of 1.0 becomes 32768.
                 New_Gain_val = (UInt16)(gval_f32 * 32768);

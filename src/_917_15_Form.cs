@@ -137,9 +137,8 @@ namespace i8017HW_Calibrate_AI
         private void Read_P_btn_Click(object sender, EventArgs e)
         {
 
-            if (x0_txt.Text != "")
+            if (float.TryParse(x0_txt.Text, out x0))
             {
-                x0 = float.Parse(x0_txt.Text);
                 short val = CAL.ReadADRaw(MAIN_Form.slot,0, gain, 0);
                 // 32767 counts means the full-scale voltage of the selected range. For example,
                 // raw 16384 on ±10V reads about 5.0V.
@@ -152,25 +151,25 @@ namespace i8017HW_Calibrate_AI
 
         private void Read_N_btn_Click(object sender, EventArgs e)
         {
-            if (x1_txt.Text != "")
+            if (float.TryParse(x1_txt.Text, out x1))
             {
-                x1 = float.Parse(x1_txt.Text);
-
                 short val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
                 y1 = (float)(val / 32767.0F * range_val[gain]);
                 y1_txt.Text = y1.ToString();
 
-                // Two-point line fit from meter volts (x) against raw-derived volts (y). Example:
-                // x0=9.5, y0=9.4, x1=-9.5, y1=-9.6 gives gain 1.0 and offset -9.5+9.6+0.5 = 0.6.
-                // Uses x0 and y0 from the positive read, so that read must come first.
+                // Two-point line fit from meter volts (x) against raw-derived volts (y), with the
+                // offset turned into counts (32767 is the range's full scale). Example: x0=9.5,
+                // y0=9.4, x1=-9.5, y1=-9.6 on ±10V gives gain 1.0 and offset 0.1 V, that is
+                // 327.67 counts, plus 0.5. Uses x0 and y0 from the positive read, so that read
+                // must come first.
                 gval_f32 = (float)(x1 - x0) / (y1 - y0);
-                oval_f32 = (x1 - gval_f32 * y1) + 0.5F;
+                oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767.0F + 0.5F;
 
                 // Gain is stored as a fixed-point value where 32768 means 1.0, so 1.0 becomes
                 // 32768 and 1.02 becomes 33423.
                 New_Gain_val = (ushort)(gval_f32 * 32768.0F);
                 // The earlier +0.5 makes this truncating cast round to nearest for positive
-                // offsets, so 0.6 becomes 0.
+                // offsets, so 328.17 becomes 328.
                 New_Offset_val = (short)oval_f32;
 
                 N_G_txt.Text = New_Gain_val.ToString();

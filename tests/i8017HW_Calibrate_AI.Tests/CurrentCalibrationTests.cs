@@ -20,7 +20,7 @@ namespace i8017HW_Calibrate_AI.Tests
             ReadBothPoints(form);
             // Test asks whether to save as well; No leaves the card as it is.
             Click(form, "Test_btn", DialogResult.No);
-            Assert.True(Math.Abs(Value(form, "N_txt") + 19.5f) < Math.Abs(Value(form, "y1_txt") + 19.5f));
+            Assert.True(Math.Abs(Value(form, "N_txt") + 19.5f) < 19.5f / 2000);
             Assert.Equal(factoryOffset, Text(form, "U_O3_lab"));
 
             Click(form, "Save_btn", DialogResult.Yes);
@@ -44,7 +44,7 @@ namespace i8017HW_Calibrate_AI.Tests
             Pick(form, "Channel_cmb", 5);
             ReadBothPoints(form);
             Click(form, "Test_btn");
-            Assert.True(Math.Abs(Value(form, "N_txt") + 19.5f) < Math.Abs(Value(form, "y1_txt") + 19.5f));
+            Assert.True(Math.Abs(Value(form, "N_txt") + 19.5f) < 19.5f / 2000);
 
             Click(form, "Save_btn", DialogResult.Yes);
             Assert.Equal(Text(form, "N_G_txt"), Text(form, "U_G4_C5_lab"));
@@ -70,13 +70,15 @@ namespace i8017HW_Calibrate_AI.Tests
         }
 
         [Fact]
-        public void I9017C_15_EmptyMeterField_AsksForTheMeter()
+        public void I9017C_15_NonNumericOrEmptyMeterField_AsksForTheMeter()
         {
             Form form = Open<CalibrationForm>(3);
 
+            Type(form, "x0_txt", "abc");
             Click(form, "Read_P_btn");
+            Click(form, "Read_N_btn");
 
-            Assert.Equal(new[] { "Please input the value of current meter first" }, Messages);
+            Assert.Equal(new[] { "Please input the value of current meter first", "Please input the value of current meter first" }, Messages);
             Assert.Equal("", Text(form, "y0_txt"));
         }
 

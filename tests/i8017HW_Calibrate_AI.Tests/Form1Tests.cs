@@ -13,7 +13,7 @@ namespace i8017HW_Calibrate_AI.Tests
         {
             Form1 main = StartMain();
 
-            Assert.Equal(AnalogModuleDriver.LibVersion().ToString(), Text(main, "Lib_Ver_txt"));
+            Assert.Equal(AnalogModuleDriver.LibVersion().ToString("X"), Text(main, "Lib_Ver_txt"));
             Assert.Equal(AnalogModuleDriver.LibDate(), Text(main, "Lib_Date_txt"));
             Assert.Equal(Enumerable.Range(0, 8).Select(slot => "Slot " + slot), Get<ComboBox>(main, "Slot_Index_cob").Items.Cast<string>());
             Assert.Equal(4, Get<ComboBox>(main, "Module_Type_cob").Items.Count);

@@ -62,8 +62,9 @@ namespace i8017HW_Calibrate_AI.Tests
             Assert.True(Value(form, "y0_txt") > 0);
             Assert.NotEqual(factoryOffset, Text(form, "N_O_txt"));
 
+            // The new gain and offset correct both the gain and the offset error, to a count or two.
             Click(form, "Test_btn");
-            Assert.True(Math.Abs(Value(form, "N_txt") - source) < Math.Abs(Value(form, "y1_txt") - source));
+            Assert.True(Math.Abs(Value(form, "N_txt") - source) < Math.Abs(source) / 2000);
             Assert.True(Math.Abs(Value(form, "O_txt") - source) < Math.Abs(Value(form, "y1_txt") - source));
 
             Click(form, "Save_btn", DialogResult.No);
