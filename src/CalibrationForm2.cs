@@ -22,7 +22,7 @@ namespace i8017HW_Calibrate_AI
         //declare NEW GAIN, OFFSET SEE BELOW
 
         //declare the CAL OLD GAIN, OFFSET 
-        private short ch, gain;
+        private short ch, range;
         /// <summary>
         /// New values from the last Read_N_btn_Click. Both stay 0 until then, and Test and Save use
         /// whatever is here.
@@ -299,11 +299,11 @@ namespace i8017HW_Calibrate_AI
             // skipped.
             if (Range_cmb.SelectedIndex != -1)
             {
-                gain = (Int16)Range_cmb.SelectedIndex;//range
-                if (gain != 4)
+                range = (Int16)Range_cmb.SelectedIndex;//range
+                if (range != 4)
                 {
                     //--------PAGE STEP4,5 -- V --------------
-                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, gain, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     O_G_txt.Text = gain_val.ToString();
                     O_O_txt.Text = offset_val.ToString();
                     
@@ -324,7 +324,7 @@ namespace i8017HW_Calibrate_AI
                     msg_7_01_lab.Text = "TIP: The closer the input voltage is to the &LOWER limit of the range, the better. EX :  Range : +/-10V, Input Voltage : -9.5V";
                     msg_7_02_lab.Text = "Channel 0(Not calibrated, Unit : V) : ";
                 }
-                else if (gain == 4)//---------------mA----------------
+                else if (range == 4)//---------------mA----------------
                 {
                     Channel_cmb_SelectedIndexChanged(sender, e);
                     //--------PAGE STEP4,5 -- mA --------------
@@ -356,7 +356,7 @@ namespace i8017HW_Calibrate_AI
             if (Channel_cmb.SelectedIndex != -1)
             {
                 ch = (Int16)Channel_cmb.SelectedIndex;
-                if (gain == 4)
+                if (range == 4)
                 {
                     pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     O_G_txt.Text = gain_val.ToString();
@@ -385,7 +385,7 @@ namespace i8017HW_Calibrate_AI
                     U_O_Val[ch].Text = offset_val.ToString();
                     // The loop index is a range code here, so only the currently selected voltage
                     // range refreshes the ORIGINAL values on the Step 8 page.
-                    if (ch == gain)
+                    if (ch == range)
                     {
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
@@ -396,7 +396,7 @@ namespace i8017HW_Calibrate_AI
                     pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     U_G_C_Val[ch].Text = gain_val.ToString();
                     U_O_C_Val[ch].Text = offset_val.ToString();
-                    if (gain == 4 && ch == this.ch)
+                    if (range == 4 && ch == this.ch)
                     {
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
@@ -418,21 +418,21 @@ namespace i8017HW_Calibrate_AI
 
             if (float.TryParse(x0_txt.Text, out x0))//輸入值(電壓錶)
             {
-                if (gain != 4)// V
+                if (range != 4)// V
                 {
                     // The voltage ranges are always read on channel 0, and only the mA path uses
                     // the selected channel.
-                    RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);//計算range對應值
+                    RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);//計算range對應值
                     // Raw reading scaled to engineering units, where 32767 counts is full scale of
                     // the selected range. Example: 31130 on ±10 V gives 31130 / 32767 * 10 ≈ 9.50
                     // V.
-                    y0 = (float)(((float)RawData / 32767f) * range_val[gain]);//電壓
+                    y0 = (float)(((float)RawData / 32767f) * range_val[range]);//電壓
                     y0_txt.Text = y0.ToString();
                 }
-                else if (gain == 4)// mA
+                else if (range == 4)// mA
                 {
-                    RawData = CAL.ReadADRaw(MAIN_Form.slot, ch,gain, 0); //計算range對應值
-                    y0 = (float)(((float)RawData / 32767f) * range_val[gain]);
+                    RawData = CAL.ReadADRaw(MAIN_Form.slot, ch,range, 0); //計算range對應值
+                    y0 = (float)(((float)RawData / 32767f) * range_val[range]);
                     y0_txt.Text = y0.ToString();
                  }
             }
@@ -448,10 +448,10 @@ namespace i8017HW_Calibrate_AI
 
             if (float.TryParse(x1_txt.Text, out x1))
             {
-                if (gain != 4)// V
+                if (range != 4)// V
                 {
-                    RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);//計算range對應值
-                    y1 = (float)(((float)RawData / 32767f) * range_val[gain]);
+                    RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);//計算range對應值
+                    y1 = (float)(((float)RawData / 32767f) * range_val[range]);
                     y1_txt.Text = y1.ToString();
 
                     // Two-point line through (y0, x0) and (y1, x1), where the slope maps the
@@ -464,7 +464,7 @@ namespace i8017HW_Calibrate_AI
                     // scale) as Test_btn_Click adds it to counts. The +0.5 before the (Int16) cast
                     // rounds non-negative values to nearest, since the cast truncates toward zero.
                     // Example: (-9.5 + 1.00796 * 9.40) / 10 * 32767 + 0.5 ≈ -82.07, stored as -82.
-                    oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767 + (float)0.5;
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + (float)0.5;
 
                     // Gain is stored scaled by 32768 (32768 means 1.0), matching the >> 15 in
                     // Test_btn_Click. Example: 1.00796 * 32768 ≈ 33028.9, truncated to 33028. Only
@@ -475,14 +475,14 @@ namespace i8017HW_Calibrate_AI
                     N_G_txt.Text = New_Gain_val.ToString();
                     N_O_txt.Text = New_Offset_val.ToString();
                 }
-                else if (gain == 4)// mA
+                else if (range == 4)// mA
                 {
-                    RawData = CAL.ReadADRaw(MAIN_Form.slot, ch, gain, 0); //計算range對應值
-                    y1 = (float)(((float)RawData / 32767f) * range_val[gain]);
+                    RawData = CAL.ReadADRaw(MAIN_Form.slot, ch, range, 0); //計算range對應值
+                    y1 = (float)(((float)RawData / 32767f) * range_val[range]);
                     y1_txt.Text = y1.ToString();
 
                     gval_f32 = (x1 - x0) / (y1 - y0);
-                    oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767 + (float)0.5;
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + (float)0.5;
 
                     New_Gain_val = (UInt16)(gval_f32 * 32768);
                     New_Offset_val = (Int16)oval_f32;
@@ -503,9 +503,9 @@ namespace i8017HW_Calibrate_AI
             Int16 RawData;
             Int32 calDx;
             // The voltage ranges are tested on channel 0, the mA range on the selected channel.
-            Int16 test_ch = (gain == 4) ? ch : (Int16)0;
+            Int16 test_ch = (range == 4) ? ch : (Int16)0;
  
-            RawData = CAL.ReadADRaw(MAIN_Form.slot, test_ch, gain, 0);
+            RawData = CAL.ReadADRaw(MAIN_Form.slot, test_ch, range, 0);
            
             // RawData times New_Gain_val always fits Int32, because 32767 * 65535 = 2,147,385,345,
             // just under Int32.MaxValue. The shift right by 15 then divides by 32768 and floors,
@@ -520,13 +520,13 @@ namespace i8017HW_Calibrate_AI
                 calDx = 32767;
             else if (calDx < -32768)
                 calDx = -32768;
-            valf32 =(float)(((float)calDx / 32767f) * range_val[gain]);//計算range對應值
+            valf32 =(float)(((float)calDx / 32767f) * range_val[range]);//計算range對應值
             N_txt.Text = valf32.ToString();
             
             // valf32 is reused as the ref target, so N_txt must be written before this call. This
             // reading fills the ORI box, and the NEW box comes from the locally computed values,
             // which are not yet saved.
-            pac8017HWNet.AnalogModuleDriver.ReadAI((Int32)MAIN_Form.slot, test_ch, gain, ref valf32);
+            pac8017HWNet.AnalogModuleDriver.ReadAI((Int32)MAIN_Form.slot, test_ch, range, ref valf32);
             O_txt.Text = valf32.ToString();
         }
 	    //STEP9-save-----------------------------
@@ -537,25 +537,25 @@ namespace i8017HW_Calibrate_AI
 
             if (System.Windows.Forms.MessageBox.Show("Are you sure to save new settings?", "Sace Checking", System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.None, System.Windows.Forms.MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                if (gain != 4)// V
+                if (range != 4)// V
                 {
                     // A return of 0 is treated as success, and only then are the displayed stored
                     // values re-read from the module.
-                    if (CAL.SetGainOffset_Info(MAIN_Form.slot, gain, New_Gain_val, New_Offset_val) == 0)
+                    if (CAL.SetGainOffset_Info(MAIN_Form.slot, range, New_Gain_val, New_Offset_val) == 0)
                     {
                         System.Windows.Forms.MessageBox.Show("Save successed!!");
 
-                        pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, gain, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                        pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
 
-                        U_G_Val[gain].Text = gain_val.ToString();
-                        U_O_Val[gain].Text = offset_val.ToString();
+                        U_G_Val[range].Text = gain_val.ToString();
+                        U_O_Val[range].Text = offset_val.ToString();
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
                     }
                     else
                         System.Windows.Forms.MessageBox.Show("Save failed!!");
                 }
-                else if (gain == 4)// mA
+                else if (range == 4)// mA
                 {
                     // mA values are saved per channel, while voltage values are saved per range.
                     if (CAL.Set_mA_GainOffset_Info(MAIN_Form.slot, ch, New_Gain_val, New_Offset_val) == 0)

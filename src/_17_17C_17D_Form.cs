@@ -13,11 +13,11 @@ namespace i8017HW_Calibrate_AI
         private Label[] D_G_Val = new Label[5];
         private Label[] D_O_Val = new Label[5];
         /// <summary>
-        /// Indexed by gain, so the order must match the Range_cmb items.
+        /// Indexed by range, so the order must match the Range_cmb items.
         /// </summary>
         private float[] range_val = new float[4] { 10, 5, 2.5f, 1.25f };
 
-        private Int16 gain;
+        private Int16 range;
         private UInt16 New_Gain_val;
         private Int16 New_Offset_val;
         private float x0, x1, y0, y1;
@@ -88,8 +88,8 @@ namespace i8017HW_Calibrate_AI
             if (Range_cmb.SelectedIndex != -1)
             {
                 // The combo index is also the range code passed to the driver.
-                gain = (Int16)Range_cmb.SelectedIndex;
-                AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, gain, ref Gu_val, ref Ou_val);
+                range = (Int16)Range_cmb.SelectedIndex;
+                AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, range, ref Gu_val, ref Ou_val);
 
                 O_G_txt.Text = Gu_val.ToString();
                 O_O_txt.Text = Ou_val.ToString();
@@ -112,7 +112,7 @@ namespace i8017HW_Calibrate_AI
                     U_G_Val[idx].Text = Gu_val.ToString();
                     U_O_Val[idx].Text = Ou_val.ToString();
 
-                    if (idx == gain)
+                    if (idx == range)
                     {
                         O_G_txt.Text = Gu_val.ToString();
                         O_O_txt.Text = Ou_val.ToString();
@@ -132,10 +132,10 @@ namespace i8017HW_Calibrate_AI
 
             if (Single.TryParse(x0_txt.Text, out x0))
             {
-                ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
+                ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
                 // Converts raw counts to volts. For example, raw 16384 on the ±5 V range gives
                 // about 2.5 V.
-                y0 = (float)((float)ADRaw_val / 32767) * range_val[gain];
+                y0 = (float)((float)ADRaw_val / 32767) * range_val[range];
                 y0_txt.Text = y0.ToString();
             }
             else
@@ -150,8 +150,8 @@ namespace i8017HW_Calibrate_AI
 
             if (Single.TryParse(x1_txt.Text, out x1))
             {
-                ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
-                y1 = (float)((float)ADRaw_val / 32767) * range_val[gain];
+                ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
+                y1 = (float)((float)ADRaw_val / 32767) * range_val[range];
                 y1_txt.Text = y1.ToString();
 
                 // Two-point line fit through (y0, x0) and (y1, x1), so Read_P must run first and
@@ -161,7 +161,7 @@ namespace i8017HW_Calibrate_AI
                 // The intercept is in volts; it is stored in counts (32767 is the range's full
                 // scale), as Test_btn_Click adds it to counts. The 0.5 makes the truncating cast
                 // below round positive values to the nearest integer.
-                oval_f32 = (x1 - (gval_f32 * y1)) / range_val[gain] * 32767 + 0.5f;
+                oval_f32 = (x1 - (gval_f32 * y1)) / range_val[range] * 32767 + 0.5f;
 
                 // Gain is stored with 32768 standing for 1.0, so a gain of 1.0 becomes 32768.
                 New_Gain_val = (UInt16)(gval_f32 * 32768);
@@ -182,7 +182,7 @@ namespace i8017HW_Calibrate_AI
             Int16 sRawAI = 0;
             Int32 Tval = 0;
 
-            sRawAI = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
+            sRawAI = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
             // The product always fits in Int32, since 32768 × 65535 = 2,147,450,880. Shifting
             // right by 15 undoes the 32768 scale, so raw 16000 at gain 32768 stays 16000.
             Tval = sRawAI * New_Gain_val;
@@ -199,11 +199,11 @@ namespace i8017HW_Calibrate_AI
                 Tval = -32768;
             }
 
-            N_txt.Text = (((float)Tval / 32767) * range_val[gain]).ToString();
+            N_txt.Text = (((float)Tval / 32767) * range_val[range]).ToString();
 
             // Reads channel 0 with the coefficients stored on the card, so it can be compared with
             // the new values applied above.
-            AnalogModuleDriver.ReadAI(MAIN_Form.slot, 0, gain, ref fvalAI);
+            AnalogModuleDriver.ReadAI(MAIN_Form.slot, 0, range, ref fvalAI);
             O_txt.Text = fvalAI.ToString();
         }
 
@@ -214,15 +214,15 @@ namespace i8017HW_Calibrate_AI
 
             if (MessageBox.Show("Are you sure to save new settings?", "Sace Checking", MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
-                if (CAL.SetGainOffset_Info(MAIN_Form.slot, gain, New_Gain_val, New_Offset_val) == 0)
+                if (CAL.SetGainOffset_Info(MAIN_Form.slot, range, New_Gain_val, New_Offset_val) == 0)
                 {
                     MessageBox.Show("Save successed!!");
 
                     // After saving, read the values back from the card instead of showing
                     // New_Gain_val.
-                    AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, gain, ref Gu_val, ref Ou_val);
-                    U_G_Val[gain].Text = Gu_val.ToString();
-                    U_O_Val[gain].Text = Ou_val.ToString();
+                    AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, range, ref Gu_val, ref Ou_val);
+                    U_G_Val[range].Text = Gu_val.ToString();
+                    U_O_Val[range].Text = Ou_val.ToString();
                     O_G_txt.Text = Gu_val.ToString();
                     O_O_txt.Text = Ou_val.ToString();
                 }

@@ -19,9 +19,9 @@ namespace i8017HW_Calibrate_AI
         private float[] range_val = { 10, 5, 2.5F, 1.25F };
 
          /// <summary>
-         /// Range code (combo index), not a gain value. It starts at ±10V.
+         /// Range code (combo index). It starts at ±10V.
          /// </summary>
-         short gain=0;
+         short range=0;
          ushort New_Gain_val;
          short New_Offset_val;
 
@@ -93,9 +93,9 @@ namespace i8017HW_Calibrate_AI
 
             if (Range_cmb.SelectedIndex != -1)
             {
-                gain = (short)Range_cmb.SelectedIndex;
+                range = (short)Range_cmb.SelectedIndex;
 
-                pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot,  gain, ref G_Val, ref O_Val);
+                pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot,  range, ref G_Val, ref O_Val);
                 O_G_txt.Text = G_Val.ToString();
                 O_O_txt.Text = O_Val.ToString();
             }
@@ -119,7 +119,7 @@ namespace i8017HW_Calibrate_AI
                     U_O_Val[i].Text = O_Val.ToString();
 
                     // Keeps the Step 8 original values in line with the range being calibrated.
-                    if (i == this.gain)
+                    if (i == this.range)
                     {
                         O_G_txt.Text = G_Val.ToString();
                         O_O_txt.Text = O_Val.ToString();
@@ -139,10 +139,10 @@ namespace i8017HW_Calibrate_AI
 
             if (float.TryParse(x0_txt.Text, out x0))
             {
-                short val = CAL.ReadADRaw(MAIN_Form.slot,0, gain, 0);
+                short val = CAL.ReadADRaw(MAIN_Form.slot,0, range, 0);
                 // 32767 counts means the full-scale voltage of the selected range. For example,
                 // raw 16384 on ±10V reads about 5.0V.
-                y0 = (float)(val / 32767.0F * range_val[gain]);
+                y0 = (float)(val / 32767.0F * range_val[range]);
                 y0_txt.Text = y0.ToString();
             }
             else
@@ -153,8 +153,8 @@ namespace i8017HW_Calibrate_AI
         {
             if (float.TryParse(x1_txt.Text, out x1))
             {
-                short val = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
-                y1 = (float)(val / 32767.0F * range_val[gain]);
+                short val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
+                y1 = (float)(val / 32767.0F * range_val[range]);
                 y1_txt.Text = y1.ToString();
 
                 // Two-point line fit from meter volts (x) against raw-derived volts (y), with the
@@ -163,7 +163,7 @@ namespace i8017HW_Calibrate_AI
                 // 327.67 counts, plus 0.5. Uses x0 and y0 from the positive read, so that read
                 // must come first.
                 gval_f32 = (float)(x1 - x0) / (y1 - y0);
-                oval_f32 = (x1 - gval_f32 * y1) / range_val[gain] * 32767.0F + 0.5F;
+                oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767.0F + 0.5F;
 
                 // Gain is stored as a fixed-point value where 32768 means 1.0, so 1.0 becomes
                 // 32768 and 1.02 becomes 33423.
@@ -186,7 +186,7 @@ namespace i8017HW_Calibrate_AI
             int tmpVal, temp;
 
 
-            temp = CAL.ReadADRaw(MAIN_Form.slot, 0, gain, 0);
+            temp = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
 
             // The product fits in an int even at the extremes, since 65535 × 32768 stays below
             // 2^31. Shifting right by 15 undoes the 32768 scale, so raw 16000 with gain 32768
@@ -201,9 +201,9 @@ namespace i8017HW_Calibrate_AI
                 tmpVal = 32767;
             else if (tmpVal < -32768)
                 tmpVal = -32768;
-            N_txt.Text = ((float)(tmpVal / 32767.0F) * range_val[gain]).ToString();
+            N_txt.Text = ((float)(tmpVal / 32767.0F) * range_val[range]).ToString();
 
-            pac8017HWNet.AnalogModuleDriver.ReadAI(MAIN_Form.slot, 0, gain, ref _aiVal);
+            pac8017HWNet.AnalogModuleDriver.ReadAI(MAIN_Form.slot, 0, range, ref _aiVal);
             O_txt.Text = _aiVal.ToString();
         }
 
@@ -213,16 +213,16 @@ namespace i8017HW_Calibrate_AI
                  MessageBoxButtons.YesNo, MessageBoxIcon.None, MessageBoxDefaultButton.Button1) == DialogResult.Yes)
             {
 
-                if (CAL.SetGainOffset_Info(MAIN_Form.slot, gain, New_Gain_val, New_Offset_val) == 0)
+                if (CAL.SetGainOffset_Info(MAIN_Form.slot, range, New_Gain_val, New_Offset_val) == 0)
                 {
                     MessageBox.Show("Save successed!!");
 
                     ushort G_Val = 0;
                     short O_Val = 0;
                     // Read back from the module so the display shows what it actually holds.
-                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, gain, ref G_Val, ref O_Val);
-                    U_G_Val[gain].Text = G_Val.ToString();
-                    U_O_Val[gain].Text = O_Val.ToString();
+                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, range, ref G_Val, ref O_Val);
+                    U_G_Val[range].Text = G_Val.ToString();
+                    U_O_Val[range].Text = O_Val.ToString();
                     O_G_txt.Text = G_Val.ToString();
                     O_O_txt.Text = O_Val.ToString();
 
