@@ -180,9 +180,7 @@ namespace i8017HW_Calibrate_AI
         /// </summary>
         private void CalibrationForm2_Load(object sender, EventArgs e)
         {
-            // This local ch shadows the field of the same name and is only the loop index. The
-            // field is set by Channel_cmb_SelectedIndexChanged when SelectedIndex is set below.
-            Int16 ch=0;
+            Int16 i=0;
             UInt16 gain_val=0;
             Int16 offset_val=0;
             
@@ -230,14 +228,14 @@ namespace i8017HW_Calibrate_AI
             // Indices 0 to 3 here are the voltage range codes, so row i of the first table shows
             // the range at Range_cmb index i. The same gain_val and offset_val are reused for the
             // stored and the default values.
-            for (ch = 0; ch < 4; ++ch)
+            for (i = 0; i < 4; ++i)
             {
-                pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
-                U_G_Val[ch].Text = gain_val.ToString();
-                U_O_Val[ch].Text = offset_val.ToString();
-                CAL.LoadDefaultSetting(MAIN_Form.slot, ch, ref gain_val, ref offset_val);
-                D_G_Val[ch].Text = gain_val.ToString();
-                D_O_Val[ch].Text = offset_val.ToString();
+                pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                U_G_Val[i].Text = gain_val.ToString();
+                U_O_Val[i].Text = offset_val.ToString();
+                CAL.LoadDefaultSetting(MAIN_Form.slot, i, ref gain_val, ref offset_val);
+                D_G_Val[i].Text = gain_val.ToString();
+                D_O_Val[i].Text = offset_val.ToString();
             }
            
             //step1
@@ -279,14 +277,14 @@ namespace i8017HW_Calibrate_AI
             D_O_C_Val[7] = D_O4_C7_lab;
 
             // The mA values are kept per channel, one row for each of the 8 channels.
-            for (ch = 0; ch < 8; ++ch)
+            for (i = 0; i < 8; ++i)
             {
-                pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
-                U_G_C_Val[ch].Text = gain_val.ToString();
-                U_O_C_Val[ch].Text = offset_val.ToString();
-                CAL.LoadDefault_mA_Setting(MAIN_Form.slot, ch, ref gain_val, ref offset_val);
-                D_G_C_Val[ch].Text = gain_val.ToString();
-                D_O_C_Val[ch].Text = offset_val.ToString();
+                pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                U_G_C_Val[i].Text = gain_val.ToString();
+                U_O_C_Val[i].Text = offset_val.ToString();
+                CAL.LoadDefault_mA_Setting(MAIN_Form.slot, i, ref gain_val, ref offset_val);
+                D_G_C_Val[i].Text = gain_val.ToString();
+                D_O_C_Val[i].Text = offset_val.ToString();
             }
         }
         //(step3)選擇各channel的輸入範圍---------------------------------------
@@ -367,9 +365,7 @@ namespace i8017HW_Calibrate_AI
         // step3 ------------------------------------
         private void Restore_btn_Click(object sender, EventArgs e)
         {
-            // This local ch shadows the field, so the selected mA channel is left unchanged by the
-            // loops.
-            Int16 ch = 0;
+            Int16 i = 0;
             UInt16 gain_val = 0;
             Int16 offset_val = 0;
             
@@ -378,32 +374,32 @@ namespace i8017HW_Calibrate_AI
                 //step3
                 CAL.RecoverDefaultSetting(MAIN_Form.slot, 0);//restore default value
 
-                for (ch = 0; ch < 4; ++ch)
+                for (i = 0; i < 4; ++i)
                 {
-                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
-                    U_G_Val[ch].Text = gain_val.ToString();
-                    U_O_Val[ch].Text = offset_val.ToString();
+                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    U_G_Val[i].Text = gain_val.ToString();
+                    U_O_Val[i].Text = offset_val.ToString();
                     // The loop index is a range code here, so only the currently selected voltage
                     // range refreshes the ORIGINAL values on the Step 8 page.
-                    if (ch == range)
+                    if (i == range)
                     {
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
                     }
                 }
-                 for (ch = 0; ch < 8; ++ch)
+                 for (i = 0; i < 8; ++i)
                 {
-                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
-                    U_G_C_Val[ch].Text = gain_val.ToString();
-                    U_O_C_Val[ch].Text = offset_val.ToString();
-                    if (range == 4 && ch == this.ch)
+                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    U_G_C_Val[i].Text = gain_val.ToString();
+                    U_O_C_Val[i].Text = offset_val.ToString();
+                    if (range == 4 && i == ch)
                     {
                         O_G_txt.Text = gain_val.ToString();
                         O_O_txt.Text = offset_val.ToString();
                     }
-                    CAL.LoadDefault_mA_Setting(MAIN_Form.slot, ch, ref gain_val, ref offset_val);
-                    D_G_C_Val[ch].Text = gain_val.ToString();
-                    D_O_C_Val[ch].Text = offset_val.ToString();
+                    CAL.LoadDefault_mA_Setting(MAIN_Form.slot, i, ref gain_val, ref offset_val);
+                    D_G_C_Val[i].Text = gain_val.ToString();
+                    D_O_C_Val[i].Text = offset_val.ToString();
                 }
             }
         }
