@@ -45,7 +45,7 @@ namespace i8017HW_Calibrate_AI
         /// Indexed by the Range_cmb selection, so its order must match the items added in
         /// CalibrationForm2_Load: 10, 5, 2.5, 1.25 volts, then 20 mA at index 4.
         /// </summary>
-        private float[] range_val = new float[5] { (float)10.0, (float)5.0, (float)2.5, (float)1.25, (float)20 };
+        private float[] range_val = new float[5] { 10f, 5f, 2.5f, 1.25f, 20f };
         private System.Windows.Forms.Label U_G0_lab;
         private System.Windows.Forms.Label U_G1_lab;
         private System.Windows.Forms.Label U_G2_lab;
@@ -230,7 +230,7 @@ namespace i8017HW_Calibrate_AI
             // stored and the default values.
             for (i = 0; i < 4; ++i)
             {
-                pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                 U_G_Val[i].Text = gain_val.ToString();
                 U_O_Val[i].Text = offset_val.ToString();
                 CAL.LoadDefaultSetting(MAIN_Form.slot, i, ref gain_val, ref offset_val);
@@ -279,7 +279,7 @@ namespace i8017HW_Calibrate_AI
             // The mA values are kept per channel, one row for each of the 8 channels.
             for (i = 0; i < 8; ++i)
             {
-                pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset(MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                 U_G_C_Val[i].Text = gain_val.ToString();
                 U_O_C_Val[i].Text = offset_val.ToString();
                 CAL.LoadDefault_mA_Setting(MAIN_Form.slot, i, ref gain_val, ref offset_val);
@@ -301,7 +301,7 @@ namespace i8017HW_Calibrate_AI
                 if (range != 4)
                 {
                     //--------PAGE STEP4,5 -- V --------------
-                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     O_G_txt.Text = gain_val.ToString();
                     O_O_txt.Text = offset_val.ToString();
                     
@@ -356,7 +356,7 @@ namespace i8017HW_Calibrate_AI
                 ch = (Int16)Channel_cmb.SelectedIndex;
                 if (range == 4)
                 {
-                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset(MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     O_G_txt.Text = gain_val.ToString();
                     O_O_txt.Text = offset_val.ToString();
                 }
@@ -376,7 +376,7 @@ namespace i8017HW_Calibrate_AI
 
                 for (i = 0; i < 4; ++i)
                 {
-                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     U_G_Val[i].Text = gain_val.ToString();
                     U_O_Val[i].Text = offset_val.ToString();
                     // The loop index is a range code here, so only the currently selected voltage
@@ -389,7 +389,7 @@ namespace i8017HW_Calibrate_AI
                 }
                  for (i = 0; i < 8; ++i)
                 {
-                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                    pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset(MAIN_Form.slot, i, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                     U_G_C_Val[i].Text = gain_val.ToString();
                     U_O_C_Val[i].Text = offset_val.ToString();
                     if (range == 4 && i == ch)
@@ -422,13 +422,13 @@ namespace i8017HW_Calibrate_AI
                     // Raw reading scaled to engineering units, where 32767 counts is full scale of
                     // the selected range. Example: 31130 on ±10 V gives 31130 / 32767 * 10 ≈ 9.50
                     // V.
-                    y0 = (float)(((float)RawData / 32767f) * range_val[range]);//電壓
+                    y0 = (RawData / 32767f) * range_val[range];//電壓
                     y0_txt.Text = y0.ToString();
                 }
                 else if (range == 4)// mA
                 {
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, ch,range, 0); //計算range對應值
-                    y0 = (float)(((float)RawData / 32767f) * range_val[range]);
+                    y0 = (RawData / 32767f) * range_val[range];
                     y0_txt.Text = y0.ToString();
                  }
             }
@@ -447,7 +447,7 @@ namespace i8017HW_Calibrate_AI
                 if (range != 4)// V
                 {
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);//計算range對應值
-                    y1 = (float)(((float)RawData / 32767f) * range_val[range]);
+                    y1 = (RawData / 32767f) * range_val[range];
                     y1_txt.Text = y1.ToString();
 
                     // Two-point line through (y0, x0) and (y1, x1), where the slope maps the
@@ -460,7 +460,7 @@ namespace i8017HW_Calibrate_AI
                     // scale) as Test_btn_Click adds it to counts. The +0.5 before the (Int16) cast
                     // rounds non-negative values to nearest, since the cast truncates toward zero.
                     // Example: (-9.5 + 1.00796 * 9.40) / 10 * 32767 + 0.5 ≈ -82.07, stored as -82.
-                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + (float)0.5;
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + 0.5f;
 
                     // Gain is stored scaled by 32768 (32768 means 1.0), matching the >> 15 in
                     // Test_btn_Click. Example: 1.00796 * 32768 ≈ 33028.9, truncated to 33028. Only
@@ -474,11 +474,11 @@ namespace i8017HW_Calibrate_AI
                 else if (range == 4)// mA
                 {
                     RawData = CAL.ReadADRaw(MAIN_Form.slot, ch, range, 0); //計算range對應值
-                    y1 = (float)(((float)RawData / 32767f) * range_val[range]);
+                    y1 = (RawData / 32767f) * range_val[range];
                     y1_txt.Text = y1.ToString();
 
                     gval_f32 = (x1 - x0) / (y1 - y0);
-                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + (float)0.5;
+                    oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767 + 0.5f;
 
                     New_Gain_val = (UInt16)(gval_f32 * 32768);
                     New_Offset_val = (Int16)oval_f32;
@@ -516,13 +516,13 @@ namespace i8017HW_Calibrate_AI
                 calDx = 32767;
             else if (calDx < -32768)
                 calDx = -32768;
-            valf32 =(float)(((float)calDx / 32767f) * range_val[range]);//計算range對應值
+            valf32 =(calDx / 32767f) * range_val[range];//計算range對應值
             N_txt.Text = valf32.ToString();
             
             // valf32 is reused as the ref target, so N_txt must be written before this call. This
             // reading fills the ORI box, and the NEW box comes from the locally computed values,
             // which are not yet saved.
-            pac8017HWNet.AnalogModuleDriver.ReadAI((Int32)MAIN_Form.slot, test_ch, range, ref valf32);
+            pac8017HWNet.AnalogModuleDriver.ReadAI(MAIN_Form.slot, test_ch, range, ref valf32);
             O_txt.Text = valf32.ToString();
         }
 	    //STEP9-save-----------------------------
@@ -541,7 +541,7 @@ namespace i8017HW_Calibrate_AI
                     {
                         System.Windows.Forms.MessageBox.Show("Save successed!!");
 
-                        pac8017HWNet.AnalogModuleDriver.GainOffset_Info((Int32)MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                        pac8017HWNet.AnalogModuleDriver.GainOffset_Info(MAIN_Form.slot, range, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
 
                         U_G_Val[range].Text = gain_val.ToString();
                         U_O_Val[range].Text = offset_val.ToString();
@@ -558,7 +558,7 @@ namespace i8017HW_Calibrate_AI
                     {
                         System.Windows.Forms.MessageBox.Show("Save successed!!");    
 
-                        pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset((Int32)MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
+                        pac8017HWNet.AnalogModuleDriver.Ch_mAGainOffset(MAIN_Form.slot, ch, ref gain_val, ref offset_val);//取得GAIN, OFFSET值
                         U_G_C_Val[ch].Text = gain_val.ToString();
                         U_O_C_Val[ch].Text = offset_val.ToString();
                         O_G_txt.Text = gain_val.ToString();

@@ -151,7 +151,7 @@ namespace i8017HW_Calibrate_AI
             {
                 Temp_ADVal = CAL.ReadADRaw(MAIN_Form.slot, ch, 4, 0);
                 // Raw counts map linearly onto ±20 mA. For example, raw 16384 gives about 10.0 mA.
-                y0 = (float)Temp_ADVal / 32767f * 20f;
+                y0 = Temp_ADVal / 32767f * 20f;
                 y0_txt.Text = y0.ToString();                               
             }
             else
@@ -165,7 +165,7 @@ namespace i8017HW_Calibrate_AI
             if (float.TryParse(x1_txt.Text, out x1))
             {
                 Temp_ADVal = CAL.ReadADRaw(MAIN_Form.slot, ch, 4, 0);
-                y1 = (float)Temp_ADVal / 32767f * 20f;
+                y1 = Temp_ADVal / 32767f * 20f;
                 y1_txt.Text = y1.ToString();
 
                 // Gain is the slope from meter readings to channel readings. It relies on Read_P
@@ -198,7 +198,7 @@ namespace i8017HW_Calibrate_AI
             // An Int16 times a UInt16 is computed as int. The extreme product, 32767 * 65535 =
             // 2147385345, still fits. Shifting right by 15 then undoes the 32768 scale, so raw
             // 16384 with gain 32768 gives 16384.
-            Temp_Val = (Int32)(Temp_ADVal * New_Gain_val);
+            Temp_Val = Temp_ADVal * New_Gain_val;
             Temp_Val >>= 15;
 
 
@@ -229,7 +229,7 @@ namespace i8017HW_Calibrate_AI
             else if (Temp_Val < -32768)
                 Temp_Val = -32768;
 
-            N_txt.Text = ((float)Temp_Val / 32767f * 20f).ToString();
+            N_txt.Text = (Temp_Val / 32767f * 20f).ToString();
 
             // This reading runs after the optional save above, so it uses whatever gain and offset
             // the module holds at that moment.

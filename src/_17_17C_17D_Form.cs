@@ -135,7 +135,7 @@ namespace i8017HW_Calibrate_AI
                 ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
                 // Converts raw counts to volts. For example, raw 16384 on the ±5 V range gives
                 // about 2.5 V.
-                y0 = (float)((float)ADRaw_val / 32767) * range_val[range];
+                y0 = ((float)ADRaw_val / 32767) * range_val[range];
                 y0_txt.Text = y0.ToString();
             }
             else
@@ -151,7 +151,7 @@ namespace i8017HW_Calibrate_AI
             if (Single.TryParse(x1_txt.Text, out x1))
             {
                 ADRaw_val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
-                y1 = (float)((float)ADRaw_val / 32767) * range_val[range];
+                y1 = ((float)ADRaw_val / 32767) * range_val[range];
                 y1_txt.Text = y1.ToString();
 
                 // Two-point line fit through (y0, x0) and (y1, x1), so Read_P must run first and

@@ -142,7 +142,7 @@ namespace i8017HW_Calibrate_AI
                 short val = CAL.ReadADRaw(MAIN_Form.slot,0, range, 0);
                 // 32767 counts means the full-scale voltage of the selected range. For example,
                 // raw 16384 on ±10V reads about 5.0V.
-                y0 = (float)(val / 32767.0F * range_val[range]);
+                y0 = val / 32767.0F * range_val[range];
                 y0_txt.Text = y0.ToString();
             }
             else
@@ -154,7 +154,7 @@ namespace i8017HW_Calibrate_AI
             if (float.TryParse(x1_txt.Text, out x1))
             {
                 short val = CAL.ReadADRaw(MAIN_Form.slot, 0, range, 0);
-                y1 = (float)(val / 32767.0F * range_val[range]);
+                y1 = val / 32767.0F * range_val[range];
                 y1_txt.Text = y1.ToString();
 
                 // Two-point line fit from meter volts (x) against raw-derived volts (y), with the
@@ -162,7 +162,7 @@ namespace i8017HW_Calibrate_AI
                 // y0=9.4, x1=-9.5, y1=-9.6 on ±10V gives gain 1.0 and offset 0.1 V, that is
                 // 327.67 counts, plus 0.5. Uses x0 and y0 from the positive read, so that read
                 // must come first.
-                gval_f32 = (float)(x1 - x0) / (y1 - y0);
+                gval_f32 = (x1 - x0) / (y1 - y0);
                 oval_f32 = (x1 - gval_f32 * y1) / range_val[range] * 32767.0F + 0.5F;
 
                 // Gain is stored as a fixed-point value where 32768 means 1.0, so 1.0 becomes
@@ -191,9 +191,9 @@ namespace i8017HW_Calibrate_AI
             // The product fits in an int even at the extremes, since 65535 × 32768 stays below
             // 2^31. Shifting right by 15 undoes the 32768 scale, so raw 16000 with gain 32768
             // gives 16000.
-            tmpVal = ((int)temp * (int)New_Gain_val);
+            tmpVal = temp * New_Gain_val;
             tmpVal >>= 15;
-            tmpVal += (int)New_Offset_val;
+            tmpVal += New_Offset_val;
 
 
             // Clamp to the signed 16-bit range before converting to volts.
@@ -201,7 +201,7 @@ namespace i8017HW_Calibrate_AI
                 tmpVal = 32767;
             else if (tmpVal < -32768)
                 tmpVal = -32768;
-            N_txt.Text = ((float)(tmpVal / 32767.0F) * range_val[range]).ToString();
+            N_txt.Text = (tmpVal / 32767.0F * range_val[range]).ToString();
 
             pac8017HWNet.AnalogModuleDriver.ReadAI(MAIN_Form.slot, 0, range, ref _aiVal);
             O_txt.Text = _aiVal.ToString();
